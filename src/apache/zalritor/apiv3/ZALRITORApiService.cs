@@ -7,6 +7,7 @@ namespace org.apache.zalritor.apiv3 {
     using System.Xml.Schema;
     using System.ComponentModel;
     using System.Web.Services;
+    using org.uddi.apiv3;
     
     
     /// <remarks/>
@@ -967,6 +968,1409 @@ namespace org.apache.zalritor.apiv3 {
             base.CancelAsync(userState);
         }
 	}
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.17929")]
+    public delegate void get_publisherDetailCompletedEventHandler(object sender, get_publisherDetailCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.17929")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class get_publisherDetailCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal get_publisherDetailCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public publisher[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((publisher[])(this.results[0]));
+            }
+        }
+        
+        /// <remarks/>
+        public bool truncated {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[1]));
+            }
+        }
+        
+        /// <remarks/>
+        public bool truncatedSpecified {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[2]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.17929")]
+    public delegate void delete_ClientSubscriptionInfoCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.17929")]
+    public delegate void save_ClerkCompletedEventHandler(object sender, save_ClerkCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.17929")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class save_ClerkCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal save_ClerkCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public clerk[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((clerk[])(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.17929")]
+    public delegate void delete_publisherCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.17929")]
+    public delegate void save_publisherCompletedEventHandler(object sender, save_publisherCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.17929")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class save_publisherCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal save_publisherCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public publisherDetail Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((publisherDetail)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.17929")]
+    public delegate void save_NodeCompletedEventHandler(object sender, save_NodeCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.17929")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class save_NodeCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal save_NodeCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public node[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((node[])(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.17929")]
+    public delegate void adminDelete_tModelCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.17929")]
+    public delegate void save_ClientSubscriptionInfoCompletedEventHandler(object sender, save_ClientSubscriptionInfoCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.17929")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class save_ClientSubscriptionInfoCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal save_ClientSubscriptionInfoCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public clientSubscriptionInfo[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((clientSubscriptionInfo[])(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.17929")]
+    public delegate void invoke_SyncSubscriptionCompletedEventHandler(object sender, invoke_SyncSubscriptionCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.17929")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class invoke_SyncSubscriptionCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal invoke_SyncSubscriptionCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public syncSubscriptionDetailResponse Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((syncSubscriptionDetailResponse)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.17929")]
+    public delegate void get_AllNodesCompletedEventHandler(object sender, get_AllNodesCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.17929")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class get_AllNodesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal get_AllNodesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public get_AllNodesResponse Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((get_AllNodesResponse)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.17929")]
+    public delegate void get_AllClerksCompletedEventHandler(object sender, get_AllClerksCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.17929")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class get_AllClerksCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal get_AllClerksCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public get_AllClerksResponse Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((get_AllClerksResponse)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.17929")]
+    public delegate void delete_NodeCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.17929")]
+    public delegate void delete_ClerkCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.17929")]
+    public delegate void adminSave_BusinessCompletedEventHandler(object sender, adminSave_BusinessCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.17929")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class adminSave_BusinessCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal adminSave_BusinessCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public adminSave_BusinessResponse Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((adminSave_BusinessResponse)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.17929")]
+    public delegate void adminSave_tModelCompletedEventHandler(object sender, adminSave_tModelCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.17929")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class adminSave_tModelCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal adminSave_tModelCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public adminSave_tModelResponse Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((adminSave_tModelResponse)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.17929")]
+    public delegate void get_ReplicationNodesCompletedEventHandler(object sender, get_ReplicationNodesCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.17929")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class get_ReplicationNodesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal get_ReplicationNodesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public get_ReplicationNodesResponse Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((get_ReplicationNodesResponse)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.17929")]
+    public delegate void set_ReplicationNodesCompletedEventHandler(object sender, set_ReplicationNodesCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.17929")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class set_ReplicationNodesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal set_ReplicationNodesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public set_ReplicationNodesResponse Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((set_ReplicationNodesResponse)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.17929")]
+    public delegate void get_allClientSubscriptionInfoCompletedEventHandler(object sender, get_allClientSubscriptionInfoCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.17929")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class get_allClientSubscriptionInfoCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal get_allClientSubscriptionInfoCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public subscriptionWrapper[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((subscriptionWrapper[])(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.17929")]
+    public delegate void adminDelete_SubscriptionCompletedEventHandler(object sender, adminDelete_SubscriptionCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.17929")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class adminDelete_SubscriptionCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal adminDelete_SubscriptionCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public adminDelete_SubscriptionResponse Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((adminDelete_SubscriptionResponse)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.17929")]
+    public delegate void adminSave_SubscriptionCompletedEventHandler(object sender, adminSave_SubscriptionCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.17929")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class adminSave_SubscriptionCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal adminSave_SubscriptionCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public adminSave_SubscriptionResponse Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((adminSave_SubscriptionResponse)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.17929")]
+    [SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [XmlTypeAttribute(Namespace="urn:zalritor-apache-org:api_v3")]
+    public class publisher {
+        
+        private string publisherNameField;
+        
+        private string authorizedNameField;
+        
+        /// <remarks/>
+        public string publisherName {
+            get {
+                return this.publisherNameField;
+            }
+            set {
+                this.publisherNameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [XmlAttributeAttribute()]
+        public string authorizedName {
+            get {
+                return this.authorizedNameField;
+            }
+            set {
+                this.authorizedNameField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.17929")]
+    [SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [XmlTypeAttribute(Namespace="urn:zalritor-apache-org:api_v3")]
+    public class publisherDetail {
+        
+        private publisher[] publisherField;
+        
+        /// <remarks/>
+        [XmlElementAttribute("publisher")]
+        public publisher[] publisher {
+            get {
+                return this.publisherField;
+            }
+            set {
+                this.publisherField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.17929")]
+    [SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [XmlTypeAttribute(Namespace="urn:zalritor-apache-org:api_v3")]
+    public class save_publisher {
+        
+        private string authInfoField;
+        
+        private publisher[] publisherField;
+        
+        /// <remarks/>
+        public string authInfo {
+            get {
+                return this.authInfoField;
+            }
+            set {
+                this.authInfoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [XmlElementAttribute("publisher")]
+        public publisher[] publisher {
+            get {
+                return this.publisherField;
+            }
+            set {
+                this.publisherField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.17929")]
+    [SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [XmlTypeAttribute(Namespace="urn:zalritor-apache-org:api_v3")]
+    public class delete_publisher {
+        
+        private string authInfoField;
+        
+        private string[] publisherIdField;
+        
+        /// <remarks/>
+        public string authInfo {
+            get {
+                return this.authInfoField;
+            }
+            set {
+                this.authInfoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [XmlElementAttribute("publisherId")]
+        public string[] publisherId {
+            get {
+                return this.publisherIdField;
+            }
+            set {
+                this.publisherIdField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.17929")]
+    [SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [XmlTypeAttribute(Namespace="urn:zalritor-apache-org:api_v3")]
+    public class node {
+        
+        private string nameField;
+        
+        private string inquiryUrlField;
+        
+        private string publishUrlField;
+        
+        /// <remarks/>
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string inquiryUrl {
+            get {
+                return this.inquiryUrlField;
+            }
+            set {
+                this.inquiryUrlField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string publishUrl {
+            get {
+                return this.publishUrlField;
+            }
+            set {
+                this.publishUrlField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.17929")]
+    [SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [XmlTypeAttribute(Namespace="urn:zalritor-apache-org:api_v3")]
+    public class save_node {
+        
+        private string authInfoField;
+        
+        private node[] nodeField;
+        
+        /// <remarks/>
+        public string authInfo {
+            get {
+                return this.authInfoField;
+            }
+            set {
+                this.authInfoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [XmlElementAttribute("node")]
+        public node[] node {
+            get {
+                return this.nodeField;
+            }
+            set {
+                this.nodeField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.17929")]
+    [SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [XmlTypeAttribute(Namespace="urn:zalritor-apache-org:api_v3")]
+    public class delete_Node {
+        
+        private string authInfoField;
+        
+        private string nodeIDField;
+        
+        /// <remarks/>
+        public string authInfo {
+            get {
+                return this.authInfoField;
+            }
+            set {
+                this.authInfoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string nodeID {
+            get {
+                return this.nodeIDField;
+            }
+            set {
+                this.nodeIDField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.17929")]
+    [SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [XmlTypeAttribute(Namespace="urn:zalritor-apache-org:api_v3")]
+    public class get_AllNodes {
+        
+        private string authInfoField;
+        
+        /// <remarks/>
+        public string authInfo {
+            get {
+                return this.authInfoField;
+            }
+            set {
+                this.authInfoField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.17929")]
+    [SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [XmlTypeAttribute(Namespace="urn:zalritor-apache-org:api_v3")]
+    public class get_AllNodesResponse {
+        
+        private node[] nodeField;
+        
+        /// <remarks/>
+        [XmlElementAttribute("node")]
+        public node[] node {
+            get {
+                return this.nodeField;
+            }
+            set {
+                this.nodeField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.17929")]
+    [SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [XmlTypeAttribute(Namespace="urn:zalritor-apache-org:api_v3")]
+    public class clerk {
+        
+        private string nameField;
+        
+        private string publisherField;
+        
+        private node nodeField;
+        
+        /// <remarks/>
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string publisher {
+            get {
+                return this.publisherField;
+            }
+            set {
+                this.publisherField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public node node {
+            get {
+                return this.nodeField;
+            }
+            set {
+                this.nodeField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.17929")]
+    [SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [XmlTypeAttribute(Namespace="urn:zalritor-apache-org:api_v3")]
+    public class save_clerk {
+        
+        private string authInfoField;
+        
+        private clerk[] clerkField;
+        
+        /// <remarks/>
+        public string authInfo {
+            get {
+                return this.authInfoField;
+            }
+            set {
+                this.authInfoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [XmlElementAttribute("clerk")]
+        public clerk[] clerk {
+            get {
+                return this.clerkField;
+            }
+            set {
+                this.clerkField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.17929")]
+    [SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [XmlTypeAttribute(Namespace="urn:zalritor-apache-org:api_v3")]
+    public class delete_Clerk {
+        
+        private string authInfoField;
+        
+        private string clerkIDField;
+        
+        /// <remarks/>
+        public string authInfo {
+            get {
+                return this.authInfoField;
+            }
+            set {
+                this.authInfoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string clerkID {
+            get {
+                return this.clerkIDField;
+            }
+            set {
+                this.clerkIDField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.17929")]
+    [SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [XmlTypeAttribute(Namespace="urn:zalritor-apache-org:api_v3")]
+    public class get_AllClerks {
+        
+        private string authInfoField;
+        
+        /// <remarks/>
+        public string authInfo {
+            get {
+                return this.authInfoField;
+            }
+            set {
+                this.authInfoField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.17929")]
+    [SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [XmlTypeAttribute(Namespace="urn:zalritor-apache-org:api_v3")]
+    public class get_AllClerksResponse {
+        
+        private clerk[] clerkField;
+        
+        /// <remarks/>
+        [XmlElementAttribute("clerk")]
+        public clerk[] clerk {
+            get {
+                return this.clerkField;
+            }
+            set {
+                this.clerkField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.17929")]
+    [SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [XmlTypeAttribute(Namespace="urn:zalritor-apache-org:api_v3")]
+    public class clientSubscriptionInfo {
+        
+        private string subscriptionKeyField;
+        
+        private clerk clerkField;
+        
+        /// <remarks/>
+        public string subscriptionKey {
+            get {
+                return this.subscriptionKeyField;
+            }
+            set {
+                this.subscriptionKeyField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public clerk clerk {
+            get {
+                return this.clerkField;
+            }
+            set {
+                this.clerkField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.17929")]
+    [SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [XmlTypeAttribute(Namespace="urn:zalritor-apache-org:api_v3")]
+    public class save_clientSubscriptionInfo {
+        
+        private string authInfoField;
+        
+        private clientSubscriptionInfo[] clientSubscriptionInfoField;
+        
+        /// <remarks/>
+        public string authInfo {
+            get {
+                return this.authInfoField;
+            }
+            set {
+                this.authInfoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [XmlElementAttribute("clientSubscriptionInfo")]
+        public clientSubscriptionInfo[] clientSubscriptionInfo {
+            get {
+                return this.clientSubscriptionInfoField;
+            }
+            set {
+                this.clientSubscriptionInfoField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.17929")]
+    [SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [XmlTypeAttribute(Namespace="urn:zalritor-apache-org:api_v3")]
+    public class delete_clientSubscriptionInfo {
+        
+        private string authInfoField;
+        
+        private string[] subscriptionKeyField;
+        
+        /// <remarks/>
+        public string authInfo {
+            get {
+                return this.authInfoField;
+            }
+            set {
+                this.authInfoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [XmlElementAttribute("subscriptionKey")]
+        public string[] subscriptionKey {
+            get {
+                return this.subscriptionKeyField;
+            }
+            set {
+                this.subscriptionKeyField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.17929")]
+    [SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [XmlTypeAttribute(Namespace="urn:zalritor-apache-org:api_v3")]
+    public class get_allClientSubscriptionInfo {
+        
+        private string authInfoField;
+        
+        /// <remarks/>
+        public string authInfo {
+            get {
+                return this.authInfoField;
+            }
+            set {
+                this.authInfoField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.17929")]
+    [SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [XmlTypeAttribute(Namespace="urn:zalritor-apache-org:api_v3")]
+    public class subscriptionWrapper {
+        
+        private string publisherIdField;
+        
+        private subscription[] subscriptionField;
+        
+        /// <remarks/>
+        public string publisherId {
+            get {
+                return this.publisherIdField;
+            }
+            set {
+                this.publisherIdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [XmlElementAttribute("subscription")]
+        public subscription[] subscription {
+            get {
+                return this.subscriptionField;
+            }
+            set {
+                this.subscriptionField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.17929")]
+    [SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [XmlTypeAttribute(Namespace="urn:zalritor-apache-org:api_v3")]
+    public class adminSave_SubscriptionRequest {
+        
+        private string authInfoField;
+        
+        private string publisherIdField;
+        
+        private subscription[] subscriptionField;
+        
+        /// <remarks/>
+        public string authInfo {
+            get {
+                return this.authInfoField;
+            }
+            set {
+                this.authInfoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string publisherId {
+            get {
+                return this.publisherIdField;
+            }
+            set {
+                this.publisherIdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [XmlElementAttribute("subscription")]
+        public subscription[] subscription {
+            get {
+                return this.subscriptionField;
+            }
+            set {
+                this.subscriptionField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.17929")]
+    [SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [XmlTypeAttribute(Namespace="urn:zalritor-apache-org:api_v3")]
+    public class adminSave_SubscriptionResponse {
+        
+        private subscription[] subscriptionField;
+        
+        /// <remarks/>
+        [XmlElementAttribute("subscription")]
+        public subscription[] subscription {
+            get {
+                return this.subscriptionField;
+            }
+            set {
+                this.subscriptionField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.17929")]
+    [SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [XmlTypeAttribute(Namespace="urn:zalritor-apache-org:api_v3")]
+    public class adminDelete_SubscriptionRequest {
+        
+        private string authInfoField;
+        
+        private string[] subscriptionKeyField;
+        
+        /// <remarks/>
+        public string authInfo {
+            get {
+                return this.authInfoField;
+            }
+            set {
+                this.authInfoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [XmlElementAttribute("subscriptionKey")]
+        public string[] subscriptionKey {
+            get {
+                return this.subscriptionKeyField;
+            }
+            set {
+                this.subscriptionKeyField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.17929")]
+    [SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [XmlTypeAttribute(Namespace="urn:zalritor-apache-org:api_v3")]
+    public class adminDelete_SubscriptionResponse {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.17929")]
+    [SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [XmlTypeAttribute(Namespace="urn:zalritor-apache-org:api_v3")]
+    public class syncSubscriptionRequest {
+        
+        private string authInfoField;
+        
+        private get_subscriptionResults[] get_subscriptionResultsField;
+        
+        /// <remarks/>
+        public string authInfo {
+            get {
+                return this.authInfoField;
+            }
+            set {
+                this.authInfoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [XmlElementAttribute("get_subscriptionResults")]
+        public get_subscriptionResults[] get_subscriptionResults {
+            get {
+                return this.get_subscriptionResultsField;
+            }
+            set {
+                this.get_subscriptionResultsField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.17929")]
+    [SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [XmlTypeAttribute(Namespace="urn:zalritor-apache-org:api_v3")]
+    public class syncSubscriptionDetailResponse {
+        
+        private subscriptionResultsList[] subscriptionResultsListField;
+        
+        /// <remarks/>
+        [XmlElementAttribute("subscriptionResultsList")]
+        public subscriptionResultsList[] subscriptionResultsList {
+            get {
+                return this.subscriptionResultsListField;
+            }
+            set {
+                this.subscriptionResultsListField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.17929")]
+    [SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [XmlTypeAttribute(Namespace="urn:zalritor-apache-org:api_v3")]
+    public class adminSave_Business {
+        
+        private string authInfoField;
+        
+        private string publisherIdField;
+        
+        private businessEntity[] businessEntityField;
+        
+        /// <remarks/>
+        public string authInfo {
+            get {
+                return this.authInfoField;
+            }
+            set {
+                this.authInfoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string publisherId {
+            get {
+                return this.publisherIdField;
+            }
+            set {
+                this.publisherIdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [XmlElementAttribute("businessEntity")]
+        public businessEntity[] businessEntity {
+            get {
+                return this.businessEntityField;
+            }
+            set {
+                this.businessEntityField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.17929")]
+    [SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [XmlTypeAttribute(Namespace="urn:zalritor-apache-org:api_v3")]
+    public class adminSave_BusinessResponse {
+        
+        private businessEntity[] businessEntityField;
+        
+        /// <remarks/>
+        [XmlElementAttribute("businessEntity")]
+        public businessEntity[] businessEntity {
+            get {
+                return this.businessEntityField;
+            }
+            set {
+                this.businessEntityField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.17929")]
+    [SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [XmlTypeAttribute(Namespace="urn:zalritor-apache-org:api_v3")]
+    public class adminSave_tModel {
+        
+        private string authInfoField;
+        
+        private string publisherIdField;
+        
+        private tModel[] tModelField;
+        
+        /// <remarks/>
+        public string authInfo {
+            get {
+                return this.authInfoField;
+            }
+            set {
+                this.authInfoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string publisherId {
+            get {
+                return this.publisherIdField;
+            }
+            set {
+                this.publisherIdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [XmlElementAttribute("tModel")]
+        public tModel[] tModel {
+            get {
+                return this.tModelField;
+            }
+            set {
+                this.tModelField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.17929")]
+    [SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [XmlTypeAttribute(Namespace="urn:zalritor-apache-org:api_v3")]
+    public class adminSave_tModelResponse {
+        
+        private tModel[] tModelField;
+        
+        /// <remarks/>
+        [XmlElementAttribute("tModel")]
+        public tModel[] tModel {
+            get {
+                return this.tModelField;
+            }
+            set {
+                this.tModelField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.17929")]
+    [SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [XmlTypeAttribute(Namespace="urn:zalritor-apache-org:api_v3")]
+    public class get_ReplicationNodes {
+        
+        private string authInfoField;
+        
+        /// <remarks/>
+        public string authInfo {
+            get {
+                return this.authInfoField;
+            }
+            set {
+                this.authInfoField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.17929")]
+    [SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [XmlTypeAttribute(Namespace="urn:zalritor-apache-org:api_v3")]
+    public class get_ReplicationNodesResponse {
+        
+        private replicationConfiguration replicationConfigurationField;
+        
+        /// <remarks/>
+        public replicationConfiguration replicationConfiguration {
+            get {
+                return this.replicationConfigurationField;
+            }
+            set {
+                this.replicationConfigurationField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.17929")]
+    [SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [XmlTypeAttribute(Namespace="urn:zalritor-apache-org:api_v3")]
+    public class set_ReplicationNodes {
+        
+        private string authInfoField;
+        
+        private replicationConfiguration replicationConfigurationField;
+        
+        /// <remarks/>
+        public string authInfo {
+            get {
+                return this.authInfoField;
+            }
+            set {
+                this.authInfoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public replicationConfiguration replicationConfiguration {
+            get {
+                return this.replicationConfigurationField;
+            }
+            set {
+                this.replicationConfigurationField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.17929")]
+    [SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [XmlTypeAttribute(Namespace="urn:zalritor-apache-org:api_v3")]
+    public class set_ReplicationNodesResponse {
+    }
 }
 
 #pragma warning restore 1591
