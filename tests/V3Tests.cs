@@ -150,6 +150,25 @@ namespace Backend.Tests {
         }
 
         [Fact]
+        public void CancelAsyncEndsAPendingCall() {
+            var silent = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            silent.Start();
+            try {
+                var stalled = new UDDI_Inquiry_SoapBinding("http://127.0.0.1:" + ((System.Net.IPEndPoint)silent.LocalEndpoint).Port + "/");
+                var done = new ManualResetEvent(false);
+                find_businessCompletedEventArgs completed = null;
+                stalled.find_businessCompleted += (sender, e) => { completed = e; done.Set(); };
+                stalled.find_businessAsync(new find_business(), "pending");
+                stalled.CancelAsync("pending");
+                Assert.True(done.WaitOne(10000));
+                Assert.True(completed.Cancelled);
+                Assert.Equal("pending", completed.UserState);
+            } finally {
+                silent.Stop();
+            }
+        }
+
+        [Fact]
         public void NamesMatchWholeOrByApproximateMatchPattern() {
             string auth = SignIn("alice");
             foreach (string name in new[] { "Acme", "Acme Tools", "Acne", "The Acme" }) Save(auth, name);
