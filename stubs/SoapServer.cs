@@ -96,7 +96,7 @@ namespace org.uddi.registry {
             int status = 200;
             var writer = XmlWriter.Create(body, new XmlWriterSettings { Encoding = new UTF8Encoding(false) });
             writer.WriteStartElement("soap", "Envelope", SoapNs);
-            writer.WriteAttributeString("xmlns", "xsi", null, XmlSchemaInstanceNamespace);
+            writer.WriteAttributeString("xmlns", "xsi", null, "http://www.w3.org/2001/XMLSchema-instance");
             writer.WriteAttributeString("xmlns", "xsd", null, "http://www.w3.org/2001/XMLSchema");
             writer.WriteStartElement("Body", SoapNs);
             try {
@@ -129,14 +129,16 @@ namespace org.uddi.registry {
             writer.WriteEndElement();
             writer.WriteEndElement();
             writer.Flush();
-            context.Response.StatusCode = status;
-            context.Response.ContentType = "text/xml; charset=utf-8";
-            context.Response.ContentLength64 = body.Length;
-            context.Response.OutputStream.Write(body.GetBuffer(), 0, (int)body.Length);
-            context.Response.Close();
+            try {
+                context.Response.StatusCode = status;
+                context.Response.ContentType = "text/xml; charset=utf-8";
+                context.Response.ContentLength64 = body.Length;
+                context.Response.OutputStream.Write(body.GetBuffer(), 0, (int)body.Length);
+                context.Response.Close();
+            } catch (HttpListenerException) {
+                // the caller has gone: nobody is left to answer
+            }
         }
-
-        const string XmlSchemaInstanceNamespace = "http://www.w3.org/2001/XMLSchema-instance";
 
         static object Invoke(Operation operation, object[] args) {
             try {
