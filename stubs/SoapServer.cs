@@ -135,8 +135,8 @@ namespace org.uddi.registry {
                 context.Response.ContentLength64 = body.Length;
                 context.Response.OutputStream.Write(body.GetBuffer(), 0, (int)body.Length);
                 context.Response.Close();
-            } catch (HttpListenerException) {
-                // the caller has gone: nobody is left to answer
+            } catch (Exception e) when (e is HttpListenerException || e is IOException) {
+                // the caller has gone (Mono says so with an IOException): nobody is left to answer
             }
         }
 
