@@ -186,7 +186,7 @@ namespace org.uddi.registry {
                 match = (pattern, value) => Regex.IsMatch(value, "^" + Regex.Escape(pattern).Replace("%", ".*").Replace("_", ".") + "$");
             else
                 match = (pattern, value) => pattern == value;
-            return asked.Any(a => Of(names).Any(n => n.Value != null && match(a.Value, n.Value)));
+            return asked.Any(a => Of(names).Any(n => n?.Value != null && match(a.Value, n.Value)));
         }
 
         static bool InCategory(keyedReference[] asked, keyedReference[] bag) {
@@ -194,7 +194,7 @@ namespace org.uddi.registry {
         }
 
         static string SortName(name[] names) {
-            return Of(names).Select(n => n.Value).FirstOrDefault() ?? "";
+            return Of(names).Select(n => n?.Value).FirstOrDefault() ?? "";
         }
 
         static businessInfo Info(businessEntity business) {

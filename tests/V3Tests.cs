@@ -52,6 +52,7 @@ namespace Backend.Tests {
             string auth = SignIn("alice");
             businessEntity acme = Save(auth, "Acme"), bolt = Save(auth, "Bolt");
             tModel model = SaveTModel(auth, "Acme Interface");
+            publication.save_tModel(new save_tModel { authInfo = auth, tModel = new[] { new tModel() } });
             Link(auth, acme, bolt, "peer-peer");
 
             Assert.Equal(new[] { "Acme", "Bolt" }, FoundNames(new find_business()));
